@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class DragonControl : MonoBehaviour {
+
+	public AudioClip dragonFlap;
+}
