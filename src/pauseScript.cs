@@ -53,6 +53,7 @@ public class pauseScript : MonoBehaviour {
 
 	public void LoadLevel (string name){
 		Debug.Log ("Level load requested for: " + name);
+		if (paused) Pause ();
 		Application.LoadLevel (name);
 		music.PlayTitle();
 		// Cleared so the start screen freezes play again in the loaded scene.
